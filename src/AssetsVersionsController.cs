@@ -97,6 +97,7 @@ public class AssetsVersionsController : MonoBehaviour {
             if(Time.realtimeSinceStartup - startDownloadTime > 3){
                 testNetWWW.Dispose();
                 testNetWWW = null;
+                checkingDone = true;
                 yield break;
             }
             yield return null;
@@ -104,6 +105,7 @@ public class AssetsVersionsController : MonoBehaviour {
         if (!string.IsNullOrEmpty(testNetWWW.error)){
             testNetWWW.Dispose();
             testNetWWW = null;
+            checkingDone = true;
             yield break;
         }else{
             testNetWWW.Dispose();
@@ -118,6 +120,7 @@ public class AssetsVersionsController : MonoBehaviour {
             yield return null;
 		}
 		if(www.error != null){
+            checkingDone = true;
             yield break;
         }
 
@@ -127,7 +130,9 @@ public class AssetsVersionsController : MonoBehaviour {
         	PlayerPrefs.SetString("CurrentCrossPromoVersion", GeneralSettings.crossPromoVersionFromNet.ToString());
 			if (loadAfterDownload) {
 				StartCoroutine(LoadBundleFromDiskCoroutinue());
-			}	
+			}else{
+				checkingDone = true;
+			}
         }else if(typeOfAsset == Enums.TypeOfFilesForDownload.ADS_JSON) {
         	PlayerPrefs.SetString("CurrentJsonVersion", GeneralSettings.jsonVersionFromNet.ToString());
 			checkingDone = true;

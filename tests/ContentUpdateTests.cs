@@ -106,18 +106,43 @@ public class ContentUpdateTests
 	}
 
 	[Fact]
-	public void NoNetStoresNothingAndLeavesCheckingNotDone()
+	public void FailedDownloadStoresNothingAndEndsTheCheck()
 	{
 		File.Delete(Path.Combine(served, "net"));
-		File.WriteAllText(Path.Combine(served, "ads.json"), "{}");
+		File.WriteAllText(Stored("link_and_ads_order2.json"), "stored");
 		PlayerPrefs.SetString("CurrentJsonVersion", "1");
 		GeneralSettings.jsonVersionFromNet = '2';
 
 		AssetsVersionsController controller = Program.CheckAsset(FileType.ADS_JSON);
 
-		Assert.False(controller.GetCheckingDone());
-		Assert.False(File.Exists(Stored("link_and_ads_order2.json")));
+		Assert.True(controller.GetCheckingDone());
+		Assert.Equal("stored", controller.GetJSONFileAsString(FileType.ADS_JSON));
 		Assert.Equal("1", PlayerPrefs.GetString("CurrentJsonVersion", "0"));
+
+		// The net is up, but the file is not served.
+		File.WriteAllText(Path.Combine(served, "net"), "up");
+
+		Program.CheckAsset(FileType.ADS_JSON);
+
+		Assert.True(controller.GetCheckingDone());
+		Assert.Equal("stored", controller.GetJSONFileAsString(FileType.ADS_JSON));
+		Assert.Equal("1", PlayerPrefs.GetString("CurrentJsonVersion", "0"));
+	}
+
+	[Fact]
+	public void BundleDownloadedWithoutLoadingEndsTheCheck()
+	{
+		File.WriteAllBytes(Path.Combine(served, "cp.unity3d"), new byte[] { 7 });
+		PlayerPrefs.SetString("CurrentCrossPromoVersion", "1");
+		GeneralSettings.crossPromoVersionFromNet = '2';
+		AssetsVersionsController controller = AssetsVersionsController.Instance ?? new GameObject("AssetsVersionsController").AddComponent<AssetsVersionsController>();
+
+		controller.StartCoroutine(controller.CheckAsset(false, FileType.CROSSPROMO_AB, 0));
+		FrameLoop.Run(30);
+
+		Assert.True(controller.GetCheckingDone());
+		Assert.Equal(new byte[] { 7 }, File.ReadAllBytes(Stored("cp.unity3d")));
+		Assert.Equal("2", PlayerPrefs.GetString("CurrentCrossPromoVersion", "0"));
 	}
 
 	[Fact]
