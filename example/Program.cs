@@ -88,7 +88,7 @@ public static class Program
 	}
 
 	// Checks one type of file through AssetsVersionsController.Instance, made when there is none yet.
-	public static AssetsVersionsController CheckAsset(Enums.TypeOfFilesForDownload type)
+	public static AssetsVersionsController CheckAsset(Enums.TypeOfFilesForDownload type, bool loadAfterDownload = true)
 	{
 		if (AssetsVersionsController.Instance == null)
 		{
@@ -96,7 +96,7 @@ public static class Program
 			FrameLoop.Run(0);
 		}
 		AssetsVersionsController controller = AssetsVersionsController.Instance;
-		controller.StartCoroutine(controller.CheckAsset(true, type, 0));
+		controller.StartCoroutine(controller.CheckAsset(loadAfterDownload, type, 0));
 		FrameLoop.Run(30);
 		return controller;
 	}

@@ -135,10 +135,8 @@ public class ContentUpdateTests
 		File.WriteAllBytes(Path.Combine(served, "cp.unity3d"), new byte[] { 7 });
 		PlayerPrefs.SetString("CurrentCrossPromoVersion", "1");
 		GeneralSettings.crossPromoVersionFromNet = '2';
-		AssetsVersionsController controller = AssetsVersionsController.Instance ?? new GameObject("AssetsVersionsController").AddComponent<AssetsVersionsController>();
 
-		controller.StartCoroutine(controller.CheckAsset(false, FileType.CROSSPROMO_AB, 0));
-		FrameLoop.Run(30);
+		AssetsVersionsController controller = Program.CheckAsset(FileType.CROSSPROMO_AB, false);
 
 		Assert.True(controller.GetCheckingDone());
 		Assert.Equal(new byte[] { 7 }, File.ReadAllBytes(Stored("cp.unity3d")));
