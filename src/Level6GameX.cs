@@ -3,8 +3,8 @@ using UnityEngine;
 public class Level6GameX : LevelXGameXBaseClass {
 
 	protected override void Start () {
-        level = Enums.WorldLevels.LEVEL_1;
-        levelTA = Enums.WorldLevels.LEVEL_2;
+        level = Enums.WorldLevels.LEVEL_6;
+        levelTA = Enums.WorldLevels.LEVEL_6_TA;
 		gameController.hiddenObjectsInThisGame [0].GetComponent<HiddenObject>().translatedWord = LanguageManager.Twine;
 		gameController.hiddenObjectsInThisGame [1].GetComponent<HiddenObject>().translatedWord = LanguageManager.Pumpkin;
 		gameController.hiddenObjectsInThisGame [2].GetComponent<HiddenObject>().translatedWord = LanguageManager.Pineapple;

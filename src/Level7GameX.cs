@@ -3,8 +3,8 @@ using UnityEngine;
 public class Level7GameX : LevelXGameXBaseClass {
 
 	protected override void Start () {
-        level = Enums.WorldLevels.LEVEL_2_TA;
-        levelTA = Enums.WorldLevels.LEVEL_3;
+        level = Enums.WorldLevels.LEVEL_7;
+        levelTA = Enums.WorldLevels.LEVEL_7_TA;
 		gameController.hiddenObjectsInThisGame [0].GetComponent<HiddenObject>().translatedWord = LanguageManager.Djembe;
 		gameController.hiddenObjectsInThisGame [1].GetComponent<HiddenObject>().translatedWord = LanguageManager.YellowFlowers;
 		gameController.hiddenObjectsInThisGame [2].GetComponent<HiddenObject>().translatedWord = LanguageManager.Ribbon;
